@@ -21,9 +21,7 @@ namespace Plugins
             }
             else
             {
-                // Interpolating ErrorMessages logs whatever its ToString gives, not the individual
-                // messages.
-                input.Logger.Error($"{response.ErrorMessages}");
+                input.Logger.Error(string.Join(", ", response.ErrorMessages));
             }
 
             // Passing back the same input object leaves the intercepted request unchanged, whether
